@@ -235,9 +235,8 @@ namespace SYVANO
             List<CbxData> data = new List<CbxData>();
 
             OracleDataReader reader = null;
-            // The filter is on "ID", the same column that is returned as Code, while the parameter
-            // is named as a district ID.
-            string sql = "select \"ID\", \"SubdistrictName\" from \"Region\" where \"ID\" = :pID order by \"SubdistrictName\"";
+            // The subdistricts of the given district, each returned with its own "ID" as Code.
+            string sql = "select \"ID\", \"SubdistrictName\" from \"Region\" where \"DistrictID\" = :pID order by \"SubdistrictName\"";
             OracleParameter[] parameters = { new OracleParameter("pID", sAmphoeID ?? (object)DBNull.Value) };
             // As with districts, null means the query failed and the error was shown, and an empty
             // list means nothing matched.
