@@ -330,10 +330,10 @@ namespace SYVANO
                                 lst1.Select(t => t.REPRELATION).ToArray(), ParameterDirection.Input);
 
                             // Bound as Date rather than TimeStamp, but the same seven-hour shift
-                            // applies. 2001-02-03 20:00 becomes 2001-02-04 03:00, which crosses
-                            // into the next day.
+                            // applies; a missing birth date stays null. 2001-02-03 20:00 becomes
+                            // 2001-02-04 03:00, which crosses into the next day.
                             objCmd.Parameters.Add("REPBIRTHDATE", OracleDbType.Date,
-                                lst1.Select(t => t.REPBIRTHDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                lst1.Select(t => t.REPBIRTHDATE?.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("LABELNO", OracleDbType.Int32,
                                 lst1.Select(t => t.LABELNO).ToArray(), ParameterDirection.Input);

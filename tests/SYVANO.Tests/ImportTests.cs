@@ -68,6 +68,7 @@ namespace SYVANO.Tests
             Assert.Contains("ข้อมูลยกเว้น [1]...เรียบร้อย", progress);
             Assert.Contains("ข้อมูลการรับหมาย [2]...เรียบร้อย", progress);
             Assert.Equal("2", Count(utils, "SELECTION where TEAM_ID = 101"));
+            Assert.Equal("1", Count(utils, "SELECTION where REPBIRTHDATE is null"));
             Assert.Equal("2", Count(utils, "\"Person\""));
             Assert.Equal("2", Count(utils, "MARK where SELECTIONYEAR = '2568'"));
             Assert.Equal("1", Count(utils, "EXCEPTIONAL where IDENTIFICATIONNUMBER = '1100100000029'"));
