@@ -41,9 +41,9 @@ namespace SYVANO
 
         private void btnImportData_Click(object sender, EventArgs e)
         {
-            // RunWorkerAsync throws if the worker is still busy, so a second click during an
-            // import raises an exception on the UI thread.
-            bgWorker.RunWorkerAsync();
+            // A click while an import is still running is ignored.
+            if (!bgWorker.IsBusy)
+                bgWorker.RunWorkerAsync();
         }
 
         /// <summary>

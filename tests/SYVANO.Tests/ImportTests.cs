@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,26 +28,33 @@ namespace SYVANO.Tests
             return utils;
         }
 
+        /// <summary>The form's worker, with its completion message box recorded in done[0] instead of shown.</summary>
+        static BackgroundWorker RecordingWorker(frmImport form, bool[] done)
+        {
+            BackgroundWorker worker = (BackgroundWorker)typeof(frmImport).GetField("bgWorker", Private).GetValue(form);
+            MethodInfo progressChanged = typeof(frmImport).GetMethod("bgWorker_ProgressChanged", Private);
+            worker.ProgressChanged -= (ProgressChangedEventHandler)progressChanged.CreateDelegate(typeof(ProgressChangedEventHandler), form);
+            worker.ProgressChanged += (sender, e) =>
+            {
+                if (e.ProgressPercentage == 100)
+                    done[0] = true;
+                else
+                    progressChanged.Invoke(form, new object[] { sender, e });
+            };
+            return worker;
+        }
+
         /// <summary>Returns the progress text; completed tells whether the run reached its message box.</summary>
         static string Import(clsUtils utils, out bool completed)
         {
             using (frmImport form = new frmImport(utils))
             {
-                BackgroundWorker worker = (BackgroundWorker)typeof(frmImport).GetField("bgWorker", Private).GetValue(form);
-                MethodInfo progressChanged = typeof(frmImport).GetMethod("bgWorker_ProgressChanged", Private);
-                worker.ProgressChanged -= (ProgressChangedEventHandler)progressChanged.CreateDelegate(typeof(ProgressChangedEventHandler), form);
-                bool done = false;
-                worker.ProgressChanged += (sender, e) =>
-                {
-                    if (e.ProgressPercentage == 100)
-                        done = true;
-                    else
-                        progressChanged.Invoke(form, new object[] { sender, e });
-                };
+                bool[] done = { false };
+                BackgroundWorker worker = RecordingWorker(form, done);
 
                 typeof(frmImport).GetMethod("bgWorker_DoWork", Private).Invoke(form, new object[] { worker, new DoWorkEventArgs(null) });
 
-                completed = done;
+                completed = done[0];
                 return ((TextBox)typeof(frmImport).GetField("txtProgress", Private).GetValue(form)).Text;
             }
         }
@@ -118,6 +127,26 @@ namespace SYVANO.Tests
             Assert.Equal("07:00", Db.Scalar(utils, "select TIMESTART as VALUE from MARK where IDENTIFICATION = '1100100000011'"));
             Assert.Equal("0", Count(utils, "MARK where IDENTIFICATION = '1100100000011' and DATEMARK is not null"));
             Assert.Equal("08:00", Db.Scalar(utils, "select TIMESTART as VALUE from MARK where IDENTIFICATION = '1100100000029'"));
+        }
+
+        [Fact]
+        public void ClickDuringAnImport_IsIgnored()
+        {
+            clsUtils utils = EmptyDatabase("101", "2568");
+            using (frmImport form = new frmImport(utils))
+            {
+                bool[] done = { false };
+                BackgroundWorker worker = RecordingWorker(form, done);
+                MethodInfo click = typeof(frmImport).GetMethod("btnImportData_Click", Private);
+
+                click.Invoke(form, new object[] { null, EventArgs.Empty });
+                click.Invoke(form, new object[] { null, EventArgs.Empty });
+                for (DateTime end = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < end; Thread.Sleep(10))
+                    Application.DoEvents();
+
+                Assert.True(done[0]);
+                Assert.Equal("2", Count(utils, "SELECTION"));
+            }
         }
 
         [Fact]
