@@ -79,10 +79,10 @@ namespace SYVANO
                 client.BaseAddress = new Uri(url + api_name);
                 Console.WriteLine("url selection = {0}", url + api_name + parameter1);
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-                // .Result blocks the worker thread until the response arrives. On a non-success
-                // status the list stays empty, and its import step below is skipped without
-                // raising an error.
+                // .Result blocks the worker thread until the response arrives. A non-success
+                // status ends the run as an error before anything is written.
                 HttpResponseMessage response = client.GetAsync(parameter1).Result;
+                client.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
@@ -92,7 +92,7 @@ namespace SYVANO
                 }
                 else
                 {
-                    Console.WriteLine("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase);
+                    throw new Exception(string.Format("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase));
                 }
 
                 api_name = "JsonGetPerson";
@@ -103,9 +103,9 @@ namespace SYVANO
                 Console.WriteLine("url person = {0}", url + api_name + parameter1);
                 client3.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                // Same pattern as the selection request: a failure status only writes to the
-                // console and leaves lst3 empty.
+                // Same pattern as the selection request: a failure status ends the run.
                 response = client3.GetAsync(parameter1).Result;
+                client3.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
@@ -113,7 +113,7 @@ namespace SYVANO
                 }
                 else
                 {
-                    Console.WriteLine("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase);
+                    throw new Exception(string.Format("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase));
                 }
 
                 api_name = "JsonGetMark";
@@ -123,8 +123,9 @@ namespace SYVANO
                 client4.BaseAddress = new Uri(url + api_name);
                 client4.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                // Failure leaves lst4 empty, and the mark import is skipped.
+                // A failure status ends the run.
                 response = client4.GetAsync(parameter1).Result;
+                client4.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
@@ -132,7 +133,7 @@ namespace SYVANO
                 }
                 else
                 {
-                    Console.WriteLine("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase);
+                    throw new Exception(string.Format("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase));
                 }
 
                 api_name = "JsonGetExceptional";
@@ -142,8 +143,9 @@ namespace SYVANO
                 client5.BaseAddress = new Uri(url + api_name);
                 client5.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                // Failure leaves lst5 empty, and the exceptional import is skipped.
+                // A failure status ends the run.
                 response = client5.GetAsync(parameter1).Result;
+                client5.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
@@ -151,7 +153,7 @@ namespace SYVANO
                 }
                 else
                 {
-                    Console.WriteLine("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase);
+                    throw new Exception(string.Format("{0} ({1})", (int)response.StatusCode, response.ReasonPhrase));
                 }
 
                 #endregion

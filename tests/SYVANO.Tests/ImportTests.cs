@@ -150,16 +150,15 @@ namespace SYVANO.Tests
         }
 
         [Fact]
-        public void ServerAnswering404_SkipsTheTablesAndCompletes()
+        public void ServerAnswering404_ShowsErrorAndWritesNothing()
         {
             clsUtils utils = EmptyDatabase("101", "2568");
             utils.SYSAZA_SVR = Server.TrimEnd('/');
             bool completed;
             string progress = Import(utils, out completed);
 
-            Assert.True(completed, progress);
-            Assert.Contains("ข้อมูลระหว่างการตรวจเลือกฯ [0]...เรียบร้อย", progress);
-            Assert.Contains("ข้อมูลการรับหมาย [0]...เรียบร้อย", progress);
+            Assert.False(completed, progress);
+            Assert.Contains("Error: 404", progress);
             Assert.Equal("0", Count(utils, "SELECTION"));
         }
 
