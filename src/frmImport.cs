@@ -59,12 +59,12 @@ namespace SYVANO
                 bgWorker.ReportProgress(0, string.Format("อ่านไฟล์ {0} และ จำแนกข้อมูล...", m_sFilePath));
 
                 #region Web API
-                List<SELECTION_TEAM> lstx = new List<SELECTION_TEAM>();
-                List<SELECTION> lst1 = new List<SELECTION>();
-                List<SD1> lst2 = new List<SD1>();
-                List<PERSON> lst3 = new List<PERSON>();
-                List<MARK> lst4 = new List<MARK>();
-                List<EXCEPTIONAL> lst5 = new List<EXCEPTIONAL>();
+                List<SELECTION_TEAM> selectionTeams = new List<SELECTION_TEAM>();
+                List<SELECTION> selections = new List<SELECTION>();
+                List<SD1> sd1s = new List<SD1>();
+                List<PERSON> persons = new List<PERSON>();
+                List<MARK> marks = new List<MARK>();
+                List<EXCEPTIONAL> exceptionals = new List<EXCEPTIONAL>();
 
                 // The base URL is joined directly to the API name, so SYSAZA_SVR must end with a
                 // separator for the path to be valid.
@@ -73,22 +73,22 @@ namespace SYVANO
                 string api_name = "JsonGetSelection";
                 // Team and year are placed into the query string as they are, without URL
                 // encoding.
-                string parameter1 = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
+                string queryString = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
 
-                HttpClient client = new HttpClient();
-                client.BaseAddress = new Uri(url + api_name);
-                Console.WriteLine("url selection = {0}", url + api_name + parameter1);
-                client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                HttpClient selectionClient = new HttpClient();
+                selectionClient.BaseAddress = new Uri(url + api_name);
+                Console.WriteLine("url selection = {0}", url + api_name + queryString);
+                selectionClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 // .Result blocks the worker thread until the response arrives. A non-success
                 // status ends the run as an error before anything is written.
-                HttpResponseMessage response = client.GetAsync(parameter1).Result;
-                client.Dispose();
+                HttpResponseMessage response = selectionClient.GetAsync(queryString).Result;
+                selectionClient.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
                     // The list is replaced wholesale. An empty JSON array gives a count of 0, and
                     // the insert step is skipped.
-                    lst1 = Deserialize<List<SELECTION>>(response.Content.ReadAsStringAsync().Result);
+                    selections = Deserialize<List<SELECTION>>(response.Content.ReadAsStringAsync().Result);
                 }
                 else
                 {
@@ -96,20 +96,20 @@ namespace SYVANO
                 }
 
                 api_name = "JsonGetPerson";
-                parameter1 = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
+                queryString = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
 
-                HttpClient client3 = new HttpClient();
-                client3.BaseAddress = new Uri(url + api_name);
-                Console.WriteLine("url person = {0}", url + api_name + parameter1);
-                client3.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                HttpClient personClient = new HttpClient();
+                personClient.BaseAddress = new Uri(url + api_name);
+                Console.WriteLine("url person = {0}", url + api_name + queryString);
+                personClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
                 // Same pattern as the selection request: a failure status ends the run.
-                response = client3.GetAsync(parameter1).Result;
-                client3.Dispose();
+                response = personClient.GetAsync(queryString).Result;
+                personClient.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
-                    lst3 = Deserialize<List<PERSON>>(response.Content.ReadAsStringAsync().Result);
+                    persons = Deserialize<List<PERSON>>(response.Content.ReadAsStringAsync().Result);
                 }
                 else
                 {
@@ -117,19 +117,19 @@ namespace SYVANO
                 }
 
                 api_name = "JsonGetMark";
-                parameter1 = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
+                queryString = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
 
-                HttpClient client4 = new HttpClient();
-                client4.BaseAddress = new Uri(url + api_name);
-                client4.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                HttpClient markClient = new HttpClient();
+                markClient.BaseAddress = new Uri(url + api_name);
+                markClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
                 // A failure status ends the run.
-                response = client4.GetAsync(parameter1).Result;
-                client4.Dispose();
+                response = markClient.GetAsync(queryString).Result;
+                markClient.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
-                    lst4 = Deserialize<List<MARK>>(response.Content.ReadAsStringAsync().Result);
+                    marks = Deserialize<List<MARK>>(response.Content.ReadAsStringAsync().Result);
                 }
                 else
                 {
@@ -137,19 +137,19 @@ namespace SYVANO
                 }
 
                 api_name = "JsonGetExceptional";
-                parameter1 = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
+                queryString = "?selectionTeamId=" + m_clsUtils.SelectionTeamID + "&selectionYear=" + m_clsUtils.SelectionYear;
 
-                HttpClient client5 = new HttpClient();
-                client5.BaseAddress = new Uri(url + api_name);
-                client5.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                HttpClient exceptionalClient = new HttpClient();
+                exceptionalClient.BaseAddress = new Uri(url + api_name);
+                exceptionalClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
                 // A failure status ends the run.
-                response = client5.GetAsync(parameter1).Result;
-                client5.Dispose();
+                response = exceptionalClient.GetAsync(queryString).Result;
+                exceptionalClient.Dispose();
 
                 if (response.IsSuccessStatusCode)
                 {
-                    lst5 = Deserialize<List<EXCEPTIONAL>>(response.Content.ReadAsStringAsync().Result);
+                    exceptionals = Deserialize<List<EXCEPTIONAL>>(response.Content.ReadAsStringAsync().Result);
                 }
                 else
                 {
@@ -186,11 +186,11 @@ namespace SYVANO
 
                         // SELECTION
                         bgWorker.ReportProgress(0, "ข้อมูลระหว่างการตรวจเลือกฯ ["
-                            + lst1.Count + "]..."
+                            + selections.Count + "]..."
                             );
                         // A zero ArrayBindCount is not a valid array bind, so each table is
                         // executed only when its list has rows.
-                        if (lst1.Count() > 0)
+                        if (selections.Count() > 0)
                         {
 
                             // Parameters from the previous table must be cleared. Otherwise stale
@@ -201,223 +201,223 @@ namespace SYVANO
                             // Array binding runs the procedure once per element in a single round
                             // trip. Every parameter array below must have exactly this many
                             // elements.
-                            objCmd.ArrayBindCount = lst1.Count();
+                            objCmd.ArrayBindCount = selections.Count();
 
                             objCmd.Parameters.Add("ID", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.ID).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SD43NO", OracleDbType.Int32,
-                                lst1.Select(t => t.SD43NO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD43NO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SD43BOOKNO", OracleDbType.Int32,
-                                lst1.Select(t => t.SD43BOOKNO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD43BOOKNO).ToArray(), ParameterDirection.Input);
 
 
                             objCmd.Parameters.Add("SD43YEAR", OracleDbType.Int32,
-                                lst1.Select(t => t.SD43YEAR).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD43YEAR).ToArray(), ParameterDirection.Input);
 
                             // .Value throws InvalidOperationException when the JSON left the date
                             // null, which aborts the whole import. AddHours(7) shifts the clock
                             // time: 2020-05-03 01:00 is stored as 2020-05-03 08:00.
                             objCmd.Parameters.Add("SELECTIONDATE", OracleDbType.TimeStamp,
-                                lst1.Select(t => t.SELECTIONDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SELECTIONDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("COMEFLAG", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.COMEFLAG).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.COMEFLAG).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REASON", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REASON).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REASON).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MOREREASON", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.MOREREASON).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.MOREREASON).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPRESENTATIVENAME", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPRESENTATIVENAME).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPRESENTATIVENAME).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CLASSIFY", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.CLASSIFY).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CLASSIFY).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CLASSIFYOPINION", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.CLASSIFYOPINION).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CLASSIFYOPINION).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CHESTBREATHOUT", OracleDbType.Int32,
-                                lst1.Select(t => t.CHESTBREATHOUT).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CHESTBREATHOUT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CHESTBREATHIN", OracleDbType.Int32,
-                                lst1.Select(t => t.CHESTBREATHIN).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CHESTBREATHIN).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("HEIGHT", OracleDbType.Int32,
-                                lst1.Select(t => t.HEIGHT).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.HEIGHT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MEASURERESULTFLAG", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.MEASURERESULTFLAG).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.MEASURERESULTFLAG).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("DRAWRESULTFLAG", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.DRAWRESULTFLAG).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.DRAWRESULTFLAG).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("WORKDEPARTMENT", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.WORKDEPARTMENT).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.WORKDEPARTMENT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SELECTIONRESULTFLAG", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.SELECTIONRESULTFLAG).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SELECTIONRESULTFLAG).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SELECTIONREMARK", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.SELECTIONREMARK).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SELECTIONREMARK).ToArray(), ParameterDirection.Input);
 
                             // Same rule as SELECTIONDATE: a null STARTWORKDATE aborts the import,
                             // and the time moves forward seven hours.
                             objCmd.Parameters.Add("STARTWORKDATE", OracleDbType.TimeStamp,
-                                lst1.Select(t => t.STARTWORKDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.STARTWORKDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CREATEBY", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.CREATEBY).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CREATEBY).ToArray(), ParameterDirection.Input);
 
                             // A null CREATEDATE aborts the import; a value is shifted by seven
                             // hours.
                             objCmd.Parameters.Add("CREATEDATE", OracleDbType.TimeStamp,
-                                lst1.Select(t => t.CREATEDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CREATEDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("IDENTIFICATIONNUMBER", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.IDENTIFICATIONNUMBER).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.IDENTIFICATIONNUMBER).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("STATUS", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.STATUS).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.STATUS).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("NOTED", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.NOTED).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.NOTED).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SD16NO", OracleDbType.Int32,
-                                lst1.Select(t => t.SD16NO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD16NO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("PERSONTYPE", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.PERSONTYPE).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.PERSONTYPE).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AGREEIN", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.AGREEIN).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.AGREEIN).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ORTHER_SICK", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.ORTHER_SICK).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.ORTHER_SICK).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("RABEL", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.RABEL).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.RABEL).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SECTION_ID", OracleDbType.Int32,
-                                lst1.Select(t => t.SECTION_ID).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SECTION_ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("UNIT_ID", OracleDbType.Int32,
-                                lst1.Select(t => t.UNIT_ID).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.UNIT_ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SEND_ID", OracleDbType.Int32,
-                                lst1.Select(t => t.SEND_ID).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SEND_ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CALLNAME", OracleDbType.Int32,
-                                lst1.Select(t => t.CALLNAME).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CALLNAME).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("WORKLABEL", OracleDbType.Char,
-                                lst1.Select(t => t.WORKLABEL).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.WORKLABEL).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPIDENTIFICATION", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPIDENTIFICATION).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPIDENTIFICATION).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPFIRSTNAME", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPFIRSTNAME).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPFIRSTNAME).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPLASTNAME", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPLASTNAME).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPLASTNAME).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPSALUTE", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPSALUTE).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPSALUTE).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPRELATION", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPRELATION).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPRELATION).ToArray(), ParameterDirection.Input);
 
                             // Bound as Date rather than TimeStamp, but the same seven-hour shift
                             // applies; a missing birth date stays null. 2001-02-03 20:00 becomes
                             // 2001-02-04 03:00, which crosses into the next day.
                             objCmd.Parameters.Add("REPBIRTHDATE", OracleDbType.Date,
-                                lst1.Select(t => t.REPBIRTHDATE?.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPBIRTHDATE?.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("LABELNO", OracleDbType.Int32,
-                                lst1.Select(t => t.LABELNO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.LABELNO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ARMYUNIT", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.ARMYUNIT).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.ARMYUNIT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SD40NO", OracleDbType.Int32,
-                                lst1.Select(t => t.SD40NO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD40NO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MARKSD40", OracleDbType.Char,
-                                lst1.Select(t => t.MARKSD40).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.MARKSD40).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("RESULTDATETIME_T1", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.RESULTDATETIME_T1).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.RESULTDATETIME_T1).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("RESULTDATETIME_T2", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.RESULTDATETIME_T2).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.RESULTDATETIME_T2).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("RESULTDATETIME_T3", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.RESULTDATETIME_T3).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.RESULTDATETIME_T3).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MASKLASTUPDATE", OracleDbType.Char,
-                                lst1.Select(t => t.MASKLASTUPDATE).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.MASKLASTUPDATE).ToArray(), ParameterDirection.Input);
 
                             // A null DATELASTUPDATE aborts the import; a value is shifted by seven
                             // hours.
                             objCmd.Parameters.Add("DATELASTUPDATE", OracleDbType.Date,
-                                lst1.Select(t => t.DATELASTUPDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.DATELASTUPDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPHOMENO", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPHOMENO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPHOMENO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPTROK", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPTROK).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPTROK).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPSOI", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPSOI).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPSOI).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPROAD", OracleDbType.Int32,
-                                lst1.Select(t => t.REPROAD).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPROAD).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPDISTRICT", OracleDbType.Int32,
-                                lst1.Select(t => t.REPDISTRICT).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPDISTRICT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPSUBDISTRICT", OracleDbType.Int32,
-                                lst1.Select(t => t.REPSUBDISTRICT).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPSUBDISTRICT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPMOO", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPMOO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPMOO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPPROVINCE", OracleDbType.Int32,
-                                lst1.Select(t => t.REPPROVINCE).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPPROVINCE).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("REPMARK", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.REPMARK).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.REPMARK).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CLASSIFY3YEAR", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.CLASSIFY3YEAR).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CLASSIFY3YEAR).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CLASSIFY3NO", OracleDbType.Int32,
-                                lst1.Select(t => t.CLASSIFY3NO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.CLASSIFY3NO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MARKEXCEPTION", OracleDbType.NVarchar2,
-                                lst1.Select(t => t.MARKEXCEPTION).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.MARKEXCEPTION).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SD4NO", OracleDbType.Int32,
-                                lst1.Select(t => t.SD4NO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD4NO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SD5NO", OracleDbType.Int32,
-                                lst1.Select(t => t.SD5NO).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SD5NO).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MARKCHANGTYPEACC", OracleDbType.Char,
-                                lst1.Select(t => t.MARKCHANGTYPEACC).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.MARKCHANGTYPEACC).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("TEAM_ID", OracleDbType.Int32,
-                                lst1.Select(t => t.TEAM_ID).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.TEAM_ID).ToArray(), ParameterDirection.Input);
 
                             // A null SELECTIONLASTUPDATE aborts the import; a value is shifted by
                             // seven hours.
                             objCmd.Parameters.Add("SELECTIONLASTUPDATE", OracleDbType.Date,
-                                lst1.Select(t => t.SELECTIONLASTUPDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
+                                selections.Select(t => t.SELECTIONLASTUPDATE.Value.AddHours(7)).ToArray(), ParameterDirection.Input);
 
                             // IMP_SELECTION inserts only. A row matching on identification number,
                             // team, person type, SD16NO and selection date is left unchanged. New
@@ -431,9 +431,9 @@ namespace SYVANO
                         // PERSON
 
                         bgWorker.ReportProgress(0, "ข้อมูลผู้เข้ารับการตรวจเลือกฯ ["
-                            + lst3.Count + "]..."
+                            + persons.Count + "]..."
                             );
-                        if (lst3.Count() > 0)
+                        if (persons.Count() > 0)
                         {
 
                             objCmd.Parameters.Clear();
@@ -441,163 +441,163 @@ namespace SYVANO
                             // the existing row with the same CitizenID.
                             objCmd.CommandText = "IMP_PERSON";
 
-                            objCmd.ArrayBindCount = lst3.Count();
+                            objCmd.ArrayBindCount = persons.Count();
 
                             // Set up the parameter, ArrayBindCount and the parameter Values.
                             objCmd.Parameters.Add("CitizenID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.CitizenID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.CitizenID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CitizenCardNumber", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.CitizenCardNumber).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.CitizenCardNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CitizenCardCreatePlace", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.CitizenCardCreatePlace).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.CitizenCardCreatePlace).ToArray(), ParameterDirection.Input);
 
                             // Date drops the time of day, then one day is added: 2020-05-03 14:30
                             // becomes 2020-05-04 00:00. This shift applies to every date in the
                             // person, SD1, exceptional, team and mark imports.
                             objCmd.Parameters.Add("CitizenCardCreateDate", OracleDbType.Date,
-                                lst3.Select(t => t.CitizenCardCreateDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.CitizenCardCreateDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("PrenameID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.PrenameID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.PrenameID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Firstname", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.Firstname).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Firstname).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Lastname", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.Lastname).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Lastname).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BirthDate", OracleDbType.Date,
-                                lst3.Select(t => t.BirthDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.BirthDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Age", OracleDbType.Int32,
-                                lst3.Select(t => t.Age).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Age).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Zodiac", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.Zodiac).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Zodiac).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("NationalityID", OracleDbType.Int32,
-                                lst3.Select(t => t.NationalityID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.NationalityID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Gender", OracleDbType.Int32,
-                                lst3.Select(t => t.Gender).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Gender).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ReligionID", OracleDbType.Int32,
-                                lst3.Select(t => t.ReligionID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.ReligionID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("EducationID", OracleDbType.Int32,
-                                lst3.Select(t => t.EducationID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.EducationID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("JobID", OracleDbType.Int32,
-                                lst3.Select(t => t.JobID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.JobID).ToArray(), ParameterDirection.Input);
 
                             // Bound as Int32, while the procedure declares SkillID as NVARCHAR2.
                             // Oracle converts the number to text on the call.
                             objCmd.Parameters.Add("SkillID", OracleDbType.Int32,
-                                lst3.Select(t => t.SkillID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.SkillID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ScarID", OracleDbType.Int32,
-                                lst3.Select(t => t.ScarID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.ScarID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressNumber", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.AddressNumber).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressMoo", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.AddressMoo).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressMoo).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressRoadID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.AddressRoadID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressRoadID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressTrokID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.AddressTrokID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressTrokID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressSoiID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.AddressSoiID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressSoiID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressSubdistrict", OracleDbType.Int32,
-                                lst3.Select(t => t.AddressSubdistrict).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressSubdistrict).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressDistrict", OracleDbType.Int32,
-                                lst3.Select(t => t.AddressDistrict).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressDistrict).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressProvince", OracleDbType.Int32,
-                                lst3.Select(t => t.AddressProvince).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressProvince).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("AddressZipcode", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.AddressZipcode).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.AddressZipcode).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("PhoneNumber", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.PhoneNumber).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.PhoneNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Mobile", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.Mobile).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Mobile).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("Image", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.Image).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.Image).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ProofBirthNumber", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.ProofBirthNumber).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.ProofBirthNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ProofBirthDate", OracleDbType.Date,
-                                lst3.Select(t => t.ProofBirthDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.ProofBirthDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ProofBirthPlace", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.ProofBirthPlace).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.ProofBirthPlace).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("FatherPrenameID", OracleDbType.Int32,
-                                lst3.Select(t => t.FatherPrenameID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.FatherPrenameID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("FatherFirstname", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.FatherFirstname).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.FatherFirstname).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("FatherLastname", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.FatherLastname).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.FatherLastname).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("FatherNationalityID", OracleDbType.Int32,
-                                lst3.Select(t => t.FatherNationalityID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.FatherNationalityID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MotherPrenameID", OracleDbType.Int32,
-                                lst3.Select(t => t.MotherPrenameID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MotherPrenameID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MotherFirstname", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MotherFirstname).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MotherFirstname).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MotherLastname", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MotherLastname).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MotherLastname).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MotherNationalityID", OracleDbType.Int32,
-                                lst3.Select(t => t.MotherNationalityID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MotherNationalityID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryOrigin", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryOrigin).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryOrigin).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressNumber", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryAddressNumber).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressMoo", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryAddressMoo).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressMoo).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressRoadID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryAddressRoadID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressRoadID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressTrokID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryAddressTrokID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressTrokID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressSoiID", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryAddressSoiID).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressSoiID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressSubdistrict", OracleDbType.Int32,
-                                lst3.Select(t => t.MilitaryAddressSubdistrict).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressSubdistrict).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressDistrict", OracleDbType.Int32,
-                                lst3.Select(t => t.MilitaryAddressDistrict).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressDistrict).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressProvince", OracleDbType.Int32,
-                                lst3.Select(t => t.MilitaryAddressProvince).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressProvince).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("MilitaryAddressZipcode", OracleDbType.NVarchar2,
-                                lst3.Select(t => t.MilitaryAddressZipcode).ToArray(), ParameterDirection.Input);
+                                persons.Select(t => t.MilitaryAddressZipcode).ToArray(), ParameterDirection.Input);
 
                             // Every person row is sent in one call. An error in any element raises
                             // here and stops the remaining tables.
@@ -610,10 +610,10 @@ namespace SYVANO
                         // SD1
 
                         bgWorker.ReportProgress(0, "ข้อมูล สด.1 ["
-                            + lst2.Count + "]..."
+                            + sd1s.Count + "]..."
                             );
 
-                        if (lst2.Count() > 0)
+                        if (sd1s.Count() > 0)
                         {
 
                             objCmd.Parameters.Clear();
@@ -622,31 +622,31 @@ namespace SYVANO
                             // procedure.
                             objCmd.CommandText = "IMP_SD1";
 
-                            objCmd.ArrayBindCount = lst2.Count();
+                            objCmd.ArrayBindCount = sd1s.Count();
 
                             // Set up the parameter, ArrayBindCount and the parameter Values.
                             objCmd.Parameters.Add("CitizenID", OracleDbType.Char,
-                                lst2.Select(t => t.CitizenID).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.CitizenID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("RegistraDate", OracleDbType.Date,
-                                lst2.Select(t => t.RegistraDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.RegistraDate.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             // The argument is named Numberx, and the procedure writes it to the
                             // "Number" column. The name bound here must stay Numberx.
                             objCmd.Parameters.Add("Numberx", OracleDbType.NVarchar2,
-                                lst2.Select(t => t.Number).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.Number).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BookNumber", OracleDbType.NVarchar2,
-                                lst2.Select(t => t.BookNumber).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.BookNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BookNumberNumber", OracleDbType.NVarchar2,
-                                lst2.Select(t => t.BookNumberNumber).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.BookNumberNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("StatusID", OracleDbType.Int32,
-                                lst2.Select(t => t.StatusID).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.StatusID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("LawsuitNumber", OracleDbType.NVarchar2,
-                                lst2.Select(t => t.LawsuitNumber).ToArray(), ParameterDirection.Input);
+                                sd1s.Select(t => t.LawsuitNumber).ToArray(), ParameterDirection.Input);
 
                             objCmd.ExecuteNonQuery();
                         }
@@ -656,10 +656,10 @@ namespace SYVANO
                         // SELECTION TEAM
 
                         bgWorker.ReportProgress(0, "ข้อมูล คณะตรวจเลือก ["
-                            + lstx.Count + "]..."
+                            + selectionTeams.Count + "]..."
                             );
 
-                        if (lstx.Count() > 0)
+                        if (selectionTeams.Count() > 0)
                         {
 
                             objCmd.Parameters.Clear();
@@ -667,39 +667,39 @@ namespace SYVANO
                             // and mark imports, it stores the ID it is given.
                             objCmd.CommandText = "IMP_SELECTION_TEAM";
 
-                            objCmd.ArrayBindCount = lstx.Count();
+                            objCmd.ArrayBindCount = selectionTeams.Count();
 
                             objCmd.Parameters.Add("NAMETEAMSELECTION", OracleDbType.NVarchar2,
-                                lstx.Select(t => t.NAMETEAMSELECTION).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.NAMETEAMSELECTION).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ARMY", OracleDbType.NVarchar2,
-                                lstx.Select(t => t.ARMY).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.ARMY).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("JTB_ID", OracleDbType.Int32,
-                                lstx.Select(t => t.JTB_ID).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.JTB_ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("PROVINCE_CID", OracleDbType.Int32,
-                                lstx.Select(t => t.PROVINCE_CID).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.PROVINCE_CID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("IDTEAMSELECTION", OracleDbType.Int32,
-                                lstx.Select(t => t.IDTEAMSELECTION).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.IDTEAMSELECTION).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ID", OracleDbType.Int32,
-                                lstx.Select(t => t.ID).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.ID).ToArray(), ParameterDirection.Input);
 
                             // SELECTIONYEAR is truncated to its date and moved one day forward,
                             // then bound as TimeStamp into a DATE argument.
                             objCmd.Parameters.Add("SELECTIONYEAR", OracleDbType.TimeStamp,
-                                lstx.Select(t => t.SELECTIONYEAR.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.SELECTIONYEAR.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("NOTEAM", OracleDbType.Int32,
-                                lstx.Select(t => t.NOTEAM).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.NOTEAM).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SUBDISTRICT_ID", OracleDbType.Int32,
-                                lstx.Select(t => t.SUBDISTRICT_ID).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.SUBDISTRICT_ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("DISTRICT_ID", OracleDbType.Int32,
-                                lstx.Select(t => t.DISTRICT_ID).ToArray(), ParameterDirection.Input);
+                                selectionTeams.Select(t => t.DISTRICT_ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.ExecuteNonQuery();
                         }
@@ -710,10 +710,10 @@ namespace SYVANO
                         // EXCEPTIONAL
 
                         bgWorker.ReportProgress(0, "ข้อมูลยกเว้น ["
-                            + lst5.Count + "]..."
+                            + exceptionals.Count + "]..."
                             );
 
-                        if (lst5.Count() > 0)
+                        if (exceptionals.Count() > 0)
                         {
 
                             objCmd.Parameters.Clear();
@@ -721,47 +721,47 @@ namespace SYVANO
                             // so the bound IDX is ignored.
                             objCmd.CommandText = "IMP_EXCEPT";
 
-                            objCmd.ArrayBindCount = lst5.Count();
+                            objCmd.ArrayBindCount = exceptionals.Count();
 
                             // Set up the parameter, ArrayBindCount and the parameter Values.
                             objCmd.Parameters.Add("IDX", OracleDbType.Int32,
-                                lst5.Select(t => t.IDX).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.IDX).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("IDENTIFICATIONNUMBER", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.IDENTIFICATIONNUMBER).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.IDENTIFICATIONNUMBER).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("TYPE", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.TYPE).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.TYPE).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("PK14", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.PK14).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.PK14).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CREATEDATE", OracleDbType.Date,
-                                lst5.Select(t => t.CREATEDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.CREATEDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BOOKNUMBER", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.BOOKNUMBER).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.BOOKNUMBER).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BOOKDATE", OracleDbType.Date,
-                                lst5.Select(t => t.BOOKDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.BOOKDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BOOKTITLE", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.BOOKTITLE).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.BOOKTITLE).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ENDDATE", OracleDbType.Date,
-                                lst5.Select(t => t.ENDDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.ENDDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ENDBOOKTITLE", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.ENDBOOKTITLE).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.ENDBOOKTITLE).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ENDBOOKDATE", OracleDbType.Date,
-                                lst5.Select(t => t.ENDBOOKDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.ENDBOOKDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("ENDBOOKNUMBER", OracleDbType.NVarchar2,
-                                lst5.Select(t => t.ENDBOOKNUMBER).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.ENDBOOKNUMBER).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("DISTRICTID", OracleDbType.Int32,
-                                lst5.Select(t => t.DISTRICTID).ToArray(), ParameterDirection.Input);
+                                exceptionals.Select(t => t.DISTRICTID).ToArray(), ParameterDirection.Input);
 
                             objCmd.ExecuteNonQuery();
                         }
@@ -772,10 +772,10 @@ namespace SYVANO
                         // MARK
 
                         bgWorker.ReportProgress(0, "ข้อมูลการรับหมาย ["
-                            + lst4.Count + "]..."
+                            + marks.Count + "]..."
                             );
 
-                        if (lst4.Count() > 0)
+                        if (marks.Count() > 0)
                         {
 
                             objCmd.Parameters.Clear();
@@ -784,43 +784,43 @@ namespace SYVANO
                             // it is left untouched.
                             objCmd.CommandText = "IMP_MARK";
 
-                            objCmd.ArrayBindCount = lst4.Count();
+                            objCmd.ArrayBindCount = marks.Count();
 
                             // Set up the parameter, ArrayBindCount and the parameter Values.
                             objCmd.Parameters.Add("ID", OracleDbType.Int32,
-                                lst4.Select(t => t.ID).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.ID).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("IDENTIFICATION", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.IDENTIFICATION).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.IDENTIFICATION).ToArray(), ParameterDirection.Input);
 
                             // A null DATEMARK or CREATEDATE throws here and aborts the import,
                             // before the procedure could skip the row.
                             objCmd.Parameters.Add("DATEMARK", OracleDbType.Date,
-                                lst4.Select(t => t.DATEMARK.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.DATEMARK.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("TIMESTART", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.TIMESTART).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.TIMESTART).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("TIMEEND", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.TIMEEND).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.TIMEEND).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("STATUSPRINT", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.STATUSPRINT).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.STATUSPRINT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("CREATEDATE", OracleDbType.Date,
-                                lst4.Select(t => t.CREATEDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.CREATEDATE.Value.Date.AddDays(1)).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("BIRTHYEAR", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.BIRTHYEAR).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.BIRTHYEAR).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("DISTRICT", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.DISTRICT).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.DISTRICT).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("SELECTIONYEAR", OracleDbType.NVarchar2,
-                                lst4.Select(t => t.SELECTIONYEAR).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.SELECTIONYEAR).ToArray(), ParameterDirection.Input);
 
                             objCmd.Parameters.Add("NOSD35", OracleDbType.Int32,
-                                lst4.Select(t => t.NOSD35).ToArray(), ParameterDirection.Input);
+                                marks.Select(t => t.NOSD35).ToArray(), ParameterDirection.Input);
 
                             objCmd.ExecuteNonQuery();
                         }
