@@ -34,7 +34,7 @@ namespace SYVANO
         /// name is written to and matched in the file.
         /// </summary>
         [XmlElement("BasicData")]
-        public System.Collections.Generic.List<SYVANO.BASICDATum> basicDatas { get; set; }
+        public System.Collections.Generic.List<SYVANO.BASICDATA> basicDatas { get; set; }
         [XmlElement("BeforeDemand")]
         public System.Collections.Generic.List<SYVANO.BEFORE_DEMAND> beforeDemands { get; set; }
         [XmlElement("BeforeExSd43")]
@@ -66,7 +66,7 @@ namespace SYVANO
         [XmlElement("HGovfield")]
         public System.Collections.Generic.List<SYVANO.H_GOVFIELD> hGovfields { get; set; }
         [XmlElement("HInsignia")]
-        public System.Collections.Generic.List<SYVANO.H_INSIGNIum> hInsignias { get; set; }
+        public System.Collections.Generic.List<SYVANO.H_INSIGNIA> hInsignias { get; set; }
         [XmlElement("HPersonal")]
         public System.Collections.Generic.List<SYVANO.H_PERSONAL> hPersonals { get; set; }
         [XmlElement("HPicture")]
@@ -116,7 +116,7 @@ namespace SYVANO
         [XmlElement("Sd1")]
         public System.Collections.Generic.List<SYVANO.SD1> sd1s { get; set; }
         [XmlElement("Sd40Data")]
-        public System.Collections.Generic.List<SYVANO.SD40DATum> sd40Datas { get; set; }
+        public System.Collections.Generic.List<SYVANO.SD40DATA> sd40Datas { get; set; }
         [XmlElement("Selection")]
         public System.Collections.Generic.List<SYVANO.SELECTION> selections { get; set; }
         [XmlElement("SelectionAgreeIn")]
@@ -136,7 +136,7 @@ namespace SYVANO
         [XmlElement("SelectionTime")]
         public System.Collections.Generic.List<SYVANO.SELECTION_TIME> selectionTimes { get; set; }
         [XmlElement("SelectionData")]
-        public System.Collections.Generic.List<SYVANO.SELECTIONDATum> selectionDatas { get; set; }
+        public System.Collections.Generic.List<SYVANO.SELECTIONDATA> selectionDatas { get; set; }
         [XmlElement("Skill")]
         public System.Collections.Generic.List<SYVANO.SKILL> skills { get; set; }
         [XmlElement("TblSalary")]
@@ -344,9 +344,9 @@ namespace SYVANO
     }
 
     ///<summary>
-    ///This object represents the properties and methods of a BASICDATum.
+    ///This object represents the properties and methods of a BASICDATA.
     ///</summary>
-    public class BASICDATum
+    public class BASICDATA
     {
         /// <summary>
         /// UNIT_ID here is a nullable long, while UNIT_ID2 and UNIT_ID3 below are strings. The

@@ -6,7 +6,7 @@ namespace SYVANO
     /// Selection-day details. ID is a non-nullable long, so an unsaved record reads as 0. All other
     /// dates and code links are nullable, where null means not yet set.
     /// </summary>
-    public class SD40DATum
+    public class SD40DATA
     {
         private long iD;
         private Nullable<DateTime> sELECTIONDATE;

@@ -3,10 +3,9 @@ using System;
 namespace SYVANO
 {
     /// <summary>
-    /// One decoration awarded to the person in IDENTIFICATION; the class name is spelled as
-    /// written.
+    /// One decoration awarded to the person in IDENTIFICATION.
     /// </summary>
-    public class H_INSIGNIum
+    public class H_INSIGNIA
     {
         private string iDENTIFICATION;
         public virtual string IDENTIFICATION { get { return iDENTIFICATION; } set { iDENTIFICATION = value; } }

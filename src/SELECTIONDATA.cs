@@ -7,7 +7,7 @@ namespace SYVANO
     /// PROVINCE, are free-text strings, unlike the numeric area references on the other records, so
     /// joining them to those references requires a lookup rather than a direct compare.
     /// </summary>
-    public class SELECTIONDATum
+    public class SELECTIONDATA
     {
         private long iDX;
 
@@ -119,6 +119,6 @@ namespace SYVANO
             set { tIME = value; }
         }
 
-        public SELECTIONDATum() { }
+        public SELECTIONDATA() { }
     }
 }
